@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public partial class MoveCamera : MonoBehaviour {
+    private void Update()
+    {
+        // Runs every frame, so the camera keeps the same offset from the player.
+        this.transform.position = player.position + offset;
+    }
+}
