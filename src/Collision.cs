@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class Collision : MonoBehaviour {
+    public Rigidbody rb;
+    public PlayerMoment moment;
 
     bool t = true;
 

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class PlayerMoment : MonoBehaviour {
+    public Rigidbody rb;
 
     public float forwardmove = 1000.0f;
     public float sideforce = 2000.0f;
